@@ -53,7 +53,6 @@ namespace BRIDALIX
         public System.Windows.Forms.Form CallForm(object s_objtag)
         {
             BRIDALIX.ICOPVIEW s_class;
-            string s_ERROR_STR = "";
             DLLModule.sErrMsg = "";
             //**** Set Verible
             DLLModule.sisCallObj = true;

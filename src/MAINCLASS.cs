@@ -17,8 +17,7 @@ namespace BRIDALIX
         }
         public object AddMyValues(double Value1, double Value2)
         {
-            double result = Value1 + Value2;
-            return result;
+            return Value1 + Value2;
         }
         /// <summary>
         /// Entry point for the host: resets the shared error text, loads the caller's parameters,
@@ -28,7 +27,6 @@ namespace BRIDALIX
         public object CallObject(object s_objtag)
         {
 			BRIDALIX.ICOPVIEW s_class;
-            string s_ERROR_STR = "";
             // Cleared first so a message left by an earlier call is not returned again.
             DLLModule.sErrMsg = "";
             //**** Set Verible
@@ -43,8 +41,7 @@ namespace BRIDALIX
             s_class.Show();
             s_class = null;
 
-            s_ERROR_STR = DLLModule.sErrMsg;
-            return s_ERROR_STR;
+            return DLLModule.sErrMsg;
         }
         /// <summary>
         /// Same setup as CallObject, but hands the screen back unopened so the host decides how to
